@@ -1,0 +1,30 @@
+using BepInEx;
+using HarmonyLib;
+using OtherLoader;
+using System.Reflection;
+using UnityEngine;
+using System.IO;
+
+namespace LanvoTec.APC10
+{
+    public partial class APC10Plugin : BaseUnityPlugin
+    {
+        static APC10Plugin()
+        {
+            // Runs before Awake, so BasePath is set before LoadAssets uses it.
+            BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+        }
+        private void Awake()
+        {
+            Logger = base.Logger;
+
+            LoadAssets();
+        }
+        private void LoadAssets()
+        {
+            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "LanvoTec.APC10");
+            // Content must ship in the same folder as this assembly.
+            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "LanvoTec.APC10", "", "", "apc10", "");
+        }
+    }
+}
