@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using System.IO;
 using System.Reflection;
 using HarmonyLib;
@@ -9,6 +10,7 @@ namespace LanvoTec.KhyberPassAKShotgun;
 [BepInDependency("alduris.OtherLoader", BepInDependency.DependencyFlags.HardDependency)]
 public partial class KhyberPassAKShotgunPlugin : BaseUnityPlugin
 {
+    internal new static ManualLogSource Logger;
 
     public KhyberPassAKShotgunPlugin()
     {

@@ -8,6 +8,7 @@ namespace LanvoTec.Khyber_Pass_Garand
   using System.IO;
   using System.Reflection;
 
+  [BepInPlugin("LanvoTec.Khyber_Pass_Garand", "Khyber_Pass_Garand", "1.0.0")]
   public class Khyber_Pass_GarandPlugin : BaseUnityPlugin
   {
     /// <summary>

@@ -11,6 +11,10 @@ namespace LanvoTec.Motiv_K14
 	[BepInPlugin("LanvoTec.Motiv_K14", "Motiv_K14", "1.0.1")]
 	public partial class Motiv_K14Plugin : BaseUnityPlugin
 	{
+		internal new static ManualLogSource Logger;
+
+		public static string BasePath;
+
 		static Motiv_K14Plugin()
 		{
 			// Runs before any instance exists, so BasePath already holds the plugin's own folder

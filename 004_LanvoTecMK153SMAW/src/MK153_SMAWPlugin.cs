@@ -14,6 +14,8 @@ namespace LanvoTec.MK153_SMAW
     [BepInDependency("nrgill28.Sosig.Items", BepInDependency.DependencyFlags.SoftDependency)]
     public partial class MK153_SMAWPlugin : BaseUnityPlugin
 	{
+        internal new static ManualLogSource Logger;
+
         private void Awake()
 		{
 			Logger = base.Logger;

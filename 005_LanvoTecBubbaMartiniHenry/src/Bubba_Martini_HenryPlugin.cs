@@ -10,6 +10,10 @@ namespace LanvoTec.Bubba_Martini_Henry
     [BepInPlugin(PluginInfo.PLUGIN_GUID, PluginInfo.PLUGIN_NAME, PluginInfo.PLUGIN_VERSION)]
     public partial class Bubba_Martini_HenryPlugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
+
+        public static string BasePath;
+
         public Bubba_Martini_HenryPlugin()
         {
         }

@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using System.Reflection;
@@ -7,8 +8,13 @@ using System.IO;
 
 namespace LanvoTec.APC10
 {
+    [BepInPlugin("LanvoTec.APC10", "APC10", "1.0.0")]
     public partial class APC10Plugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
+
+        public static string BasePath;
+
         static APC10Plugin()
         {
             // Runs before Awake, so BasePath is set before LoadAssets uses it.
