@@ -14,10 +14,6 @@ namespace LanvoTec.Bubba_Martini_Henry
 
         public static string BasePath;
 
-        public Bubba_Martini_HenryPlugin()
-        {
-        }
-
         private void Awake()
         {
             Logger = base.Logger;

@@ -12,11 +12,6 @@ public partial class KhyberPassAKShotgunPlugin : BaseUnityPlugin
 {
     internal new static ManualLogSource Logger;
 
-    public KhyberPassAKShotgunPlugin()
-    {
-    }
-
-
     private void Awake()
     {
         Logger = base.Logger;
